@@ -128,7 +128,7 @@ public class controlador : MonoBehaviour
 	public GameObject elijetuidioma;
 	public Text numerodemonedasaux, gemastextaux, huevostextaux, vidasextrastextaux;
 	public GameObject tutotoque, tutopausa1, tutopausa2, tutopausa3, tutoexplo;
-	public int tuto2 = 1;
+	public int tuto2 = 0;
 	public Text concualquiercompre;
 	public Text tutotoquetext, tutoexploratext, tutopausatext;
 	public GameObject bouncing;
@@ -246,9 +246,9 @@ public class controlador : MonoBehaviour
 		cargaracumuladohue();
 		cargartuto2();
 
-		// tuto2 is 0 only when resetear stored it; with no file it keeps its initial 1. The 0 case
-		// freezes time and shows the language prompt, and then stores 1 so the prompt appears only
-		// once.
+		// tuto2 is 0 for a new player (no file keeps its initial 0) and after resetear stored it.
+		// The 0 case freezes time and shows the language prompt, and then stores 1 so the prompt
+		// appears only once.
 		if (tuto2 == 0)
 		{
 			Time.timeScale = 0;
@@ -1240,7 +1240,7 @@ public class controlador : MonoBehaviour
 
 	/// <summary>
 	/// All load methods share this shape. With no file, the field keeps its initializer: 3 eggs, 1
-	/// extra life, level 1 for every building, tuto2 at 1 and tiempo at 1750.
+	/// extra life, level 1 for every building, tuto2 at 0 and tiempo at 1750.
 	/// </summary>
 	public void cargarrecord()
 	{

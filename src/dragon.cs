@@ -797,10 +797,11 @@ rb2d.AddForce(new Vector2(-5,0));
 if (collision.CompareTag("morir")&&varcon.tuto2>1) {
         controlador.instance.comprobarmuerte();
 }
-// The vertical wall scores but does not call compunmax. It pushes the dragon down with a one-off
-// force of 450.
+// The vertical wall scores and checks the record like the side walls. It pushes the dragon down
+// with a one-off force of 450.
 if(collision.CompareTag("paredvertical")){
 controlador.instance.puntuacion();
+controlador.instance.compunmax();
 rb2d.AddForce(new Vector2(0,-450));
 }
 if(collision.CompareTag("portal4")){
