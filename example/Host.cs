@@ -114,7 +114,10 @@ public class Host
         return null;
     }
 
-    /// <summary>What the engine reported (repeats counted), then every label, switch, move and clone count that changed.</summary>
+    /// <summary>
+    /// What the engine reported (repeats counted), then every label, switch and clone count that
+    /// changed, and the moves of shown objects.
+    /// </summary>
     List<string> Changes()
     {
         List<string> lines = new List<string>();
@@ -164,7 +167,7 @@ public class Host
                 if (value is GameObject fieldObject)
                 {
                     snapshot.Add(new KeyValuePair<string, string>("active " + label, fieldObject.activeSelf ? "on" : "off"));
-                    snapshot.Add(new KeyValuePair<string, string>("position " + label, fieldObject.transform.position.ToString()));
+                    if (fieldObject.activeSelf) snapshot.Add(new KeyValuePair<string, string>("position " + label, fieldObject.transform.position.ToString()));
                 }
             }
         }

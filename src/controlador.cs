@@ -988,9 +988,9 @@ public class controlador : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Allows one coin at a time. After a spawn, cont stays at 1 until totalmone exceeds aux, and
+	/// Allows one coin at a time. After a spawn, cont stays at 1 until totalmone reaches aux, and
 	/// each release raises aux by one. With aux at 1, the next coin is released once totalmone
-	/// reaches 2, and the one after that at 3.
+	/// reaches 1 (the first coin is collected), and the one after that at 2.
 	/// </summary>
 	public void genmon()
 	{
@@ -1004,7 +1004,7 @@ public class controlador : MonoBehaviour
 			Instantiate(item, pos, transform.rotation);
 			cont++;
 		}
-		if (totalmone > aux)
+		if (totalmone >= aux)
 		{
 			cont = 0;
 			aux++;
