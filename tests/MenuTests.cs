@@ -268,4 +268,31 @@ public class MenuTests
         textos.instancia.nombreedificios(1, 99);
         Assert.Equal("Hospital", edificios.instancia.nombreedificiotext.text);
     }
+
+    [Fact]
+    public void EachOfThe21LanguageButtonsChoosesItsOwnLanguage()
+    {
+        string[] buttons = { "english", "español", "deu", "chisim", "jap", "fra", "cor", "ita", "ned", "rus", "por", "chitra", "per", "vie", "ara", "nor", "tur", "ind", "mel", "suo", "hin" };
+        Host host = Game.Player();
+        List<string> labels = new List<string>();
+
+        for (int i = 0; i < buttons.Length; i++)
+        {
+            host.Play("click pausa pausado", "click pausa botonmenuidiomas", "click pausa " + buttons[i], "click pausa pausado");
+            Assert.Equal(i + 1, controlador.instance.numerodeidioma);
+            Assert.DoesNotContain(pausa.instancia.masajustes.text, labels);
+            labels.Add(pausa.instancia.masajustes.text);
+        }
+    }
+
+    [Fact]
+    public void EveryLabelHasATranslationForEachLanguage()
+    {
+        foreach (System.Reflection.FieldInfo field in typeof(textos).GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static))
+        {
+            string[] translations = (string[])field.GetValue(null);
+            Assert.Equal(21, translations.Length);
+            Assert.DoesNotContain(translations, t => t.Trim().Length == 0);
+        }
+    }
 }
