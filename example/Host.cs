@@ -70,7 +70,7 @@ public class Host
     }
 
     /// <summary>The script on the scene object of that name.</summary>
-    public static MonoBehaviour Script(string objectName)
+    static MonoBehaviour Script(string objectName)
     {
         foreach (GameObject gameObject in PlayerLoop.Objects)
         {

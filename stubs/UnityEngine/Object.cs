@@ -3,7 +3,6 @@
 // scene and send it messages. It is not Unity; PlayerLoop.cs runs the scripts as Unity would.
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 
 namespace UnityEngine
 {
