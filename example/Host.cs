@@ -47,7 +47,7 @@ public class Host
                 MonoBehaviour script = Script(words[1]);
                 if (script != null) button = script.GetType().GetMethod(words[2], BindingFlags.Public | BindingFlags.Instance, Type.EmptyTypes);
                 if (button == null) return new List<string> { "no button " + words[1] + " " + words[2] };
-                Call(() => button.Invoke(script, null));
+                button.Invoke(script, BindingFlags.DoNotWrapExceptions, null, null, null);
                 PlayerLoop.Frame(frameLength);
                 break;
             case "touch" when words.Length == 2:
@@ -78,18 +78,6 @@ public class Host
             if (gameObject.name == objectName && script != null) return script;
         }
         return null;
-    }
-
-    static void Call(Action action)
-    {
-        try
-        {
-            action();
-        }
-        catch (TargetInvocationException error)
-        {
-            System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error.InnerException).Throw();
-        }
     }
 
     /// <summary>A trigger with that tag for the dragon to enter or leave.</summary>

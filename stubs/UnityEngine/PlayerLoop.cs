@@ -129,14 +129,7 @@ namespace UnityEngine
             MethodInfo method = behaviour.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
             if (method == null) return;
             object[] passed = method.GetParameters().Length == 0 ? null : arguments;
-            try
-            {
-                method.Invoke(behaviour, passed);
-            }
-            catch (TargetInvocationException error)
-            {
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error.InnerException).Throw();
-            }
+            method.Invoke(behaviour, BindingFlags.DoNotWrapExceptions, null, passed, null);
         }
     }
 }
