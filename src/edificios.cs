@@ -652,7 +652,7 @@ public class edificios : MonoBehaviour
 		}
 		if(nivgem1==4 || nivgem2==4)
 		{
-			gemas2.SetActive (false);
+			gemas3.SetActive (false);
 			gemas4.SetActive (false);
 			gemas5.SetActive (false);
 		}
@@ -1397,12 +1397,17 @@ public class edificios : MonoBehaviour
 	/// Charges and upgrades whichever building nivdra selects, not only the castle. If mejora is no
 	/// more than the coin count, the coins are taken, the level goes up and the panel closes.
 	/// Otherwise the panel closes and the coin shop opens. For example, a 600 price with 599 coins
-	/// goes to the shop, and with 600 coins the upgrade goes through.
+	/// goes to the shop, and with 600 coins the upgrade goes through. A building already at level 5
+	/// has no price (mejora 0): nothing is charged or raised, and the panel closes.
 	/// </summary>
 	public void funcioncastillo()
 	{
 		varmon=varcon.nummon;
-		if(mejora<=varmon)
+		if(mejora==0)
+		{
+			botonregresar();
+		}
+		else if(mejora<=varmon)
 		{
 			// Coins are taken before the level rises. botonregresar runs after mejoraconcrono, so
 			// the map shows the new level.
@@ -1419,7 +1424,7 @@ public class edificios : MonoBehaviour
 	}
 	/// <summary>
 	/// Raises the selected building by one level and writes it back to controlador so the save uses
-	/// the new value. Nothing here stops a level from going above 5.
+	/// the new value. funcioncastillo does not call it for a building at level 5.
 	/// </summary>
 	public void mejoraconcrono()
 	{
@@ -1500,10 +1505,11 @@ public class edificios : MonoBehaviour
 	/// Fills the panel for the selected building: mejora, price text, next level, and what it
 	/// unlocks or produces. Castle prices are 500, 1500, 6000 and 30000 for upgrades to levels 2 to
 	/// 5. Every other building costs 200, 600, 2400 and 12000. No branch handles a current level of
-	/// 5.
+	/// 5, so mejora is cleared to 0 first and stays 0 there, instead of keeping an earlier price.
 	/// </summary>
 	public void comnivmej()
 	{
+		mejora=0;
 		if(nivdra==2)
 		{
 			// The ten labels show the castle's next level plus one, meaning the cap the other

@@ -3108,14 +3108,17 @@ public class pausa : MonoBehaviour
         if(varcon.efe==1){
             sonido.instancia.boton.Play();
         }
-        // A 12 left by the forward wrap is mapped to 1 first, and then falls through to the block
-        // for 1 below. That block is checked last so the lowered values above don't reach it.
-        if(botonedi == 12)
+        // flechaderecha leaves botonedi on the position after the one shown (12, or 1, after the
+        // hell shop at 11). Stepping back one gives the position shown, 1 to 11, and each block
+        // below shows the one before it. The block for 1 is checked last so the lowered values
+        // above don't reach it.
+        botonedi--;
+        if(botonedi == 0)
         {
-            botonedi=1;
+            botonedi=11;
         }
-        // Going back from position 2 shows the castle and stores 12. The next forward press resets
-        // that to 1 and shows position 2 again.
+        // Going back from position 2 shows the castle and stores 12, which the last line turns
+        // into 2, so the next forward press shows position 2.
         if(botonedi == 2)
         {
            mundos.instancia.plataformagengemas.SetActive(false);
@@ -3337,6 +3340,8 @@ public class pausa : MonoBehaviour
             edificios.instancia.nogestiendatierra();
            botonedi=11;
         }
+        // Back to the position after the one shown, as flechaderecha reads it.
+        botonedi = botonedi % 11 + 1;
     }
 
     public void menuperfil()
@@ -3477,12 +3482,12 @@ public class pausa : MonoBehaviour
                varcon.boolhue=true;
                animhuevos.instancia.animacionhuevos();
                
-               // Integer Random.Range excludes its upper bound, so the roll is 0 to 3468. The
-               // bands below split this range: four coin bands of 250 each (5, 10, 15, 20 coins),
+               // Integer Random.Range excludes its upper bound, so the roll is 1 to 3469, which the
+               // bands below split with no gap: four coin bands of 250 each (5, 10, 15, 20 coins),
                // four life bands (1, 2, 3, 1 lives), four gem bands of 2 gems each, four egg bands
                // of 50 each (2 eggs each), then rarer 100 coins, 5 lives, 5 gems, 5 eggs, and a
                // medal band.
-               randomhuevos= UnityEngine.Random.Range(0, 3469);
+               randomhuevos= UnityEngine.Random.Range(1, 3470);
                if(randomhuevos >0 && randomhuevos<=250)
                {
                    imagenmoneda.SetActive(true);

@@ -68,6 +68,14 @@ public class BuildingTests
         host.Play("click edificios botonmejora", "click edificios botonmejoraedificios");
         Assert.Equal(3, edificios.instancia.nivgem1);
         Assert.Equal(0, controlador.instance.nummon);
+
+        edificios.instancia.nivcas = 5;
+        edificios.instancia.nivgem1 = 5;
+        controlador.instance.nummon = 1000;
+        host.Play("click edificios botonmejora", "click edificios botonmejoraedificios");
+        Assert.Equal(5, edificios.instancia.nivgem1);
+        Assert.Equal(1000, controlador.instance.nummon);
+        Assert.False(edificios.instancia.fondoopcedi.activeSelf);
     }
 
     [Fact]

@@ -153,7 +153,7 @@ public class MenuTests
         int eggs = controlador.instance.totalhuevos;
         bool egg = menu.imagenhuevos.activeSelf && (eggs == 4 || eggs == 7);
         bool other = eggs == 2 && (controlador.instance.nummon > coins || controlador.instance.vidasextras > lives || controlador.instance.totalgemas > gems || controlador.instance.nummedallas == 1);
-        Assert.True(egg || other || menu.randomhuevos == 0);
+        Assert.True(egg || other);
         host.Play("frames 200");
         Assert.Equal(0f, Time.timeScale);
         Assert.True(menu.botoncontinuar.activeSelf);
