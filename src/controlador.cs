@@ -761,10 +761,9 @@ public class controlador : MonoBehaviour
 		{
 			pox = UnityEngine.Random.Range(-2.15f, 2.15f);
 			poy = UnityEngine.Random.Range(-3.3f, 3.3f);
-			GameObject item = vida;
 			Vector2 pos = new Vector2(pox, poy);
 			transform.position = pos;
-			Instantiate(item, pos, transform.rotation);
+			Instantiate(vida, pos, transform.rotation);
 			acumuladohos1--;
 		}
 		guardaracumuladohos1();
@@ -779,10 +778,9 @@ public class controlador : MonoBehaviour
 		{
 			pox = UnityEngine.Random.Range(-2.15f, 2.15f);
 			poy = UnityEngine.Random.Range(-3.3f, 3.3f);
-			GameObject item = vida;
 			Vector2 pos = new Vector2(pox, poy);
 			transform.position = pos;
-			Instantiate(item, pos, transform.rotation);
+			Instantiate(vida, pos, transform.rotation);
 			acumuladohos2--;
 		}
 		guardaracumuladohos2();
@@ -797,10 +795,9 @@ public class controlador : MonoBehaviour
 		{
 			pox = UnityEngine.Random.Range(-2.15f, 2.15f);
 			poy = UnityEngine.Random.Range(-3.3f, 3.3f);
-			GameObject item = gemas;
 			Vector2 pos = new Vector2(pox, poy);
 			transform.position = pos;
-			Instantiate(item, pos, transform.rotation);
+			Instantiate(gemas, pos, transform.rotation);
 			acumuladogem1--;
 		}
 		guardaracumuladogem1();
@@ -815,10 +812,9 @@ public class controlador : MonoBehaviour
 		{
 			pox = UnityEngine.Random.Range(-2.15f, 2.15f);
 			poy = UnityEngine.Random.Range(-3.3f, 3.3f);
-			GameObject item = gemas;
 			Vector2 pos = new Vector2(pox, poy);
 			transform.position = pos;
-			Instantiate(item, pos, transform.rotation);
+			Instantiate(gemas, pos, transform.rotation);
 			acumuladogem2--;
 		}
 		guardaracumuladogem2();
@@ -833,10 +829,9 @@ public class controlador : MonoBehaviour
 		{
 			pox = UnityEngine.Random.Range(-2.15f, 2.15f);
 			poy = UnityEngine.Random.Range(-3.3f, 3.3f);
-			GameObject item = moneda2;
 			Vector2 pos = new Vector2(pox, poy);
 			transform.position = pos;
-			Instantiate(item, pos, transform.rotation);
+			Instantiate(moneda2, pos, transform.rotation);
 			acumuladomon1--;
 		}
 		guardaracumuladomon1();
@@ -851,10 +846,9 @@ public class controlador : MonoBehaviour
 		{
 			pox = UnityEngine.Random.Range(-2.15f, 2.15f);
 			poy = UnityEngine.Random.Range(-3.3f, 3.3f);
-			GameObject item = moneda2;
 			Vector2 pos = new Vector2(pox, poy);
 			transform.position = pos;
-			Instantiate(item, pos, transform.rotation);
+			Instantiate(moneda2, pos, transform.rotation);
 			acumuladomon2--;
 		}
 		guardaracumuladomon2();
@@ -869,10 +863,9 @@ public class controlador : MonoBehaviour
 		{
 			pox = UnityEngine.Random.Range(-2.15f, 2.15f);
 			poy = UnityEngine.Random.Range(-3.3f, 3.3f);
-			GameObject item = huevo;
 			Vector2 pos = new Vector2(pox, poy);
 			transform.position = pos;
-			Instantiate(item, pos, transform.rotation);
+			Instantiate(huevo, pos, transform.rotation);
 			acumuladohue--;
 		}
 		guardaracumuladohue();
@@ -998,10 +991,9 @@ public class controlador : MonoBehaviour
 		{
 			posx = UnityEngine.Random.Range(-2.15f, 2.15f);
 			posy = UnityEngine.Random.Range(-3.3f, 3.3f);
-			GameObject item = moneda;
 			Vector2 pos = new Vector2(posx, posy);
 			transform.position = pos;
-			Instantiate(item, pos, transform.rotation);
+			Instantiate(moneda, pos, transform.rotation);
 			cont++;
 		}
 		if (totalmone >= aux)
@@ -1015,10 +1007,9 @@ public class controlador : MonoBehaviour
 	{
 		pox = UnityEngine.Random.Range(-2.15f, 2.15f);
 		poy = UnityEngine.Random.Range(-3.3f, 3.3f);
-		GameObject item = vida;
 		Vector2 pos = new Vector2(pox, poy);
 		transform.position = pos;
-		Instantiate(item, pos, transform.rotation);
+		Instantiate(vida, pos, transform.rotation);
 	}
 
 	public void gengemas()
@@ -1030,10 +1021,9 @@ public class controlador : MonoBehaviour
 		{
 			posx = UnityEngine.Random.Range(-2.15f, 2.15f);
 			posy = UnityEngine.Random.Range(-3.3f, 3.3f);
-			GameObject item = gemas;
 			Vector2 pos = new Vector2(posx, posy);
 			transform.position = pos;
-			Instantiate(item, pos, transform.rotation);
+			Instantiate(gemas, pos, transform.rotation);
 			genvid();
 			aux2 = aux2 + 50;
 		}
